@@ -1,0 +1,17 @@
+using vc.cppcli.util;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    /// <summary>
+    /// Fixes model code 3 on the settings set of RecPropertiesCommonNu007; the model is assigned
+    /// before Initialize.
+    /// </summary>
+    public class RecPropertiesNu300V21x : RecPropertiesCommonNu007
+    {
+        public RecPropertiesNu300V21x()
+        {
+            RecModelNu = 3;		// Model(Not Used)
+            Initialize();
+        }
+    }
+}

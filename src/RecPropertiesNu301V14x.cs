@@ -1,0 +1,16 @@
+using vc.cppcli.util;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    /// <summary>
+    /// Model code 4 on the RecPropertiesCommonNu004 settings set.
+    /// </summary>
+    public class RecPropertiesNu301V14x : RecPropertiesCommonNu004
+    {
+        public RecPropertiesNu301V14x()
+        {
+            RecModelNu = 4;		// Model(Not Used)
+            Initialize();
+        }
+    }
+}

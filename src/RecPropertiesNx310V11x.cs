@@ -1,0 +1,13 @@
+using vc.cppcli.util;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    public class RecPropertiesNx310V11x : RecPropertiesCommonNu003
+    {
+        public RecPropertiesNx310V11x()
+        {
+            RecModelNu = 8;
+            Initialize();
+        }
+    }
+}

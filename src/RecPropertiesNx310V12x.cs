@@ -1,0 +1,13 @@
+using vc.cppcli.util;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    public class RecPropertiesNx310V12x : RecPropertiesCommonNu004
+    {
+        public RecPropertiesNx310V12x()
+        {
+            RecModelNu = 8;
+            Initialize();
+        }
+    }
+}

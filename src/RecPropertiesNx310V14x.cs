@@ -1,0 +1,13 @@
+using vc.cppcli.util;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    public class RecPropertiesNx310V14x : RecPropertiesCommonNu006
+    {
+        public RecPropertiesNx310V14x()
+        {
+            RecModelNu = 8;
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using vc.cppcli.util;
+
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    public class RecPropertiesNx310V21x : RecPropertiesCommonNu007
+    {
+        public RecPropertiesNx310V21x()
+        {
+            RecModelNu = 8;
+            Initialize();
+        }
+    }
+}

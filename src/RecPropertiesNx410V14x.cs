@@ -1,0 +1,20 @@
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    /// <summary>
+    /// 本体設定データの格納クラスを処理するクラス
+    /// </summary>
+    public class RecPropertiesNx410V14x : RecPropertiesCommonNu006
+    {
+        /// <summary>
+        /// RecProperties差分を処理するコンストラクタ
+        /// </summary>
+        public RecPropertiesNx410V14x() :
+            base()
+        {
+            // This family sets RecModelNu, not RecModel, before Initialize so it already holds 9.
+            this.RecModelNu = 9;
+            this.Initialize();      // common.cppから呼ばれないメソッドは呼び出してもらう
+        }
+
+    }
+}
