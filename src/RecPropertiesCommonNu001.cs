@@ -1,7 +1,7 @@
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {
     // NU-001
-    public class RecPropertiesCommonNu001 : RecPropertiesCommonNx013
+    public partial class RecPropertiesCommonNu001 : RecPropertiesCommonNx013
     {
         protected string m_word_A_FIX;
         protected string m_word_A_PTZ;

@@ -26,15 +26,14 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			// Add throws if CAM_NW_AI_CNT_MODE is already registered by a base class.
 			m_tblStrings.Add((int)RecSetParam.CAM_NW_AI_CNT_MODE,				m_tblStrOnOff);
 
-			// Keyed under RESP_ALARM_OUT_PATTERN, which is a separate id from the
-			// RES_ALARM_OUT_PATTERN table set in the parent.
+			// Replaces the RES_ALARM_OUT_PATTERN table set in the parent.
 			Hashtable		tblRespAlarmOutPattern	= new Hashtable();
 			tblRespAlarmOutPattern.Add(0, 					m_wordCtrl.GetWord(6000035));
 			tblRespAlarmOutPattern.Add(5, 					m_wordCtrl.GetWord(6000004));
 			tblRespAlarmOutPattern.Add(10, 					m_wordCtrl.GetWord(6000009));
 			tblRespAlarmOutPattern.Add(11, 					m_wordCtrl.GetWord(6000010));
 			tblRespAlarmOutPattern.Add(13, 					m_wordCtrl.GetWord(6000012));
-			m_tblStrings[(int)RecSetParam.RESP_ALARM_OUT_PATTERN]	= tblRespAlarmOutPattern;
+			m_tblStrings[(int)RecSetParam.RES_ALARM_OUT_PATTERN]	= tblRespAlarmOutPattern;
 		}
 
 		protected override void CreateSetValueTable()
@@ -58,7 +57,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			m_fGetOption.Add((int)RecSetParam.CAM_NW_AI_CNT_MODE,				new GetOptNone(GetOptAICNTModeNue));
 			// Replaces the base option provider; the values it returns must match the keys of the
 			// string table above.
-			m_fGetOption[(int)RecSetParam.RESP_ALARM_OUT_PATTERN]				= new GetOptNone(GetOptRESAPreTimetNv3);
+			m_fGetOption[(int)RecSetParam.RES_ALARM_OUT_PATTERN]				= new GetOptNone(GetOptRESAPreTimetNv3);
 		}
 
 		protected override void CreateCheckValueTable()

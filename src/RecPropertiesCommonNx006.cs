@@ -1,0 +1,6 @@
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    public class RecPropertiesCommonNx006 : RecPropertiesCommonNx005
+    {
+    }
+}

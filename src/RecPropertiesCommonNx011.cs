@@ -1,0 +1,6 @@
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
+    public class RecPropertiesCommonNx011 : RecPropertiesCommonNx010
+    {
+    }
+}
