@@ -267,9 +267,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 // The stored path for the same condition is read so URL and path together fit
                 // SrvAddress: a 200-character URL allows at most a 55-character path.
                 GetValue( (int)SETUP_HTTPALMDST_PATH, condition, ref path );
-                // path is dereferenced directly, so the path value must be set before a URL is
-                // checked.
-                if ( ( value.Length + path.Length ) <= (int)MaxLen.SrvAddress )
+                // A path never set counts as empty.
+                if ( ( value.Length + (path ?? "").Length ) <= (int)MaxLen.SrvAddress )
                 {
                     ret = (int)STATUS_NO_ERROR;
                 }
@@ -298,8 +297,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 string url = null;
                 GetValue( (int)SETUP_HTTPALMDST_URL, condition, ref url );
                 // Mirrors the URL check: the combined length limit is enforced from whichever of
-                // the two fields is being edited.
-                if ( ( value.Length + url.Length ) <= (int)MaxLen.SrvAddress )
+                // the two fields is being edited; a URL never set counts as empty.
+                if ( ( value.Length + (url ?? "").Length ) <= (int)MaxLen.SrvAddress )
                 {
                     ret = (int)STATUS_NO_ERROR;
                 }

@@ -291,12 +291,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		}
 
 		/// <summary>
-		/// Reports on only when the stored count is exactly 1; any other count, including 0, reads
-		/// as off.
+		/// Reports on for any stored count other than 0; a count of 0 reads as off.
 		/// </summary>
 		protected int GetValMAINT2HDDAutoDelOnOffNue(ref bool value)
 		{
-			bool bRet				= (1 == m_wHDDAutoDel);
+			bool bRet				= (0 != m_wHDDAutoDel);
 
 			value                   = (bool)bRet;
 			return ((int)CodeValue.NO_ERR);

@@ -129,11 +129,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		}
 
 		/// <summary>
-		/// Reports on only when the stored count equals 1, as in Nu006.
+		/// Reports on for any stored count other than 0, as in Nu006.
 		/// </summary>
 		protected int GetValMAINT2HDDAutoDelOnOffNue(ref bool value)
 		{
-			bool bRet					= (1 == m_wHDDAutoDel);
+			bool bRet					= (0 != m_wHDDAutoDel);
 
 			value                   = (bool)bRet;
 			return ((int)CodeValue.NO_ERR);
