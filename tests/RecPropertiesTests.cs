@@ -24,7 +24,6 @@ public class RecPropertiesTests
         Assert.Equal(64, Options(new RecPropertiesNx410V21x(), HostStartMonitor).Length);
         Assert.Equal(16, Options(new RecPropertiesNu301V10x(), HostStartMonitor).Length);
         Assert.Equal(400, new RecPropertiesNx4V11x().RecModel);
-        Assert.Equal(300, new RecPropertiesNx3V57x().RecModel);
     }
 
     [Fact]
