@@ -194,13 +194,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                 //ダブルクォーテーションで囲まれている文字列を探し出す。
                 System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(
-                    "(?<=\").*?(?=\")", RegexOptions.None);
-                // Every run of text between two consecutive quote marks is appended, so all such
-                // runs are concatenated.
+                    "\"([^\"]*)\"", RegexOptions.None);
+                // The text inside each quoted pair is appended, so all quoted values are
+                // concatenated; text between one pair and the next is skipped.
                 foreach (System.Text.RegularExpressions.Match match in r.Matches(ss))
                 {
                     isFirst = true;
-                    nametag += match;
+                    nametag += match.Groups[1].Value;
                 }
                 // With no quote pair, falls back to the text between the first and second equals
                 // sign, trimmed and with semicolons removed: port=8080; gives 8080.
