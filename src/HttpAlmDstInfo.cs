@@ -35,22 +35,22 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         /// <summary>
         /// Alarm-Ziel-URL
         /// </summary>
-        protected string m_bUrl;
+        protected string m_strUrl;
 
         /// <summary>
         /// Alarm-Ziel-Pfadname
         /// </summary>
-        protected string m_bPath;
+        protected string m_strPath;
 
         /// <summary>
         /// Alarm-Ziel-Benutzername
         /// </summary>
-        protected string m_bUserName;
+        protected string m_strUserName;
 
         /// <summary>
         /// Alarm-Zielpasswort
         /// </summary>
-        protected string m_bPassword;
+        protected string m_strPassword;
 
         /// <summary>
         /// Alarm-Attributdaten
@@ -108,8 +108,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // The URL is stored exactly as given, with no trimming or format check. It stays null
             // until it is set.
-            get { return m_bUrl; }
-            set { m_bUrl = value; }
+            get { return m_strUrl; }
+            set { m_strUrl = value; }
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // The path is kept apart from the URL and is not joined to it or checked here. It is
             // null until it is set.
-            get { return m_bPath; }
-            set { m_bPath = value; }
+            get { return m_strPath; }
+            set { m_strPath = value; }
         }
 
         /// <summary>
@@ -130,8 +130,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // The user name may be null or empty. Nothing here requires it to be set together with
             // the password.
-            get { return m_bUserName; }
-            set { m_bUserName = value; }
+            get { return m_strUserName; }
+            set { m_strUserName = value; }
         }
 
         /// <summary>
@@ -141,8 +141,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // The password is held as a plain string and returned unchanged. It is null until it
             // is set.
-            get { return m_bPassword; }
-            set { m_bPassword = value; }
+            get { return m_strPassword; }
+            set { m_strPassword = value; }
         }
     }
 }

@@ -445,7 +445,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // Truncation to 16 bits happens here, so the value read back by
             // GetValExtraAlarmMsgIdNue can differ from the value written if it was out of range.
-            m_bExtraAlarmMsgIdNue[index] = (ushort)value;
+            m_wExtraAlarmMsgIdNue[index] = (ushort)value;
             return (0);
         }
 
@@ -568,7 +568,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected int GetValExtraAlarmMsgIdNue(int index, ref int value)
         {
             // The ushort widens to int, giving a value between 0 and 65535.
-            value = (int)m_bExtraAlarmMsgIdNue[index];
+            value = (int)m_wExtraAlarmMsgIdNue[index];
             return (0);
         }
 

@@ -33,7 +33,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected byte m_bSetupModeDisable;                     // 設定モードの無効化設定 -319- [dn15093]
 
         protected string[] m_strExtraAlarmNameNue = null;
-        protected ushort[] m_bExtraAlarmMsgIdNue = null;
+        protected ushort[] m_wExtraAlarmMsgIdNue = null;
 
         public int RecModelNu = 0;
 
@@ -125,7 +125,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             }
 
             m_strExtraAlarmNameNue = new string[16];
-            m_bExtraAlarmMsgIdNue = new ushort[16];
+            m_wExtraAlarmMsgIdNue = new ushort[16];
         }
     }
 }

@@ -64,7 +64,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		protected byte	m_bSetupAutoExit;
 		protected byte	m_bWebBrowserView;
 
-		protected string	m_bPassword;
+		protected string	m_strPassword;
 
 		public RecPropertiesCommonNu006() : base()
 		{
@@ -274,7 +274,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		protected int SetValMLTAI2PasswordNue(string value)
 		{
-			m_bPassword				= (string)value;
+			m_strPassword				= (string)value;
 			return ((int)CodeValue.NO_ERR);
 		}
 
@@ -321,7 +321,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected int GetValMLTAI2PasswordNue(ref string value)
 		{
-			value					= (string)m_bPassword;
+			value					= (string)m_strPassword;
 			return ((int)CodeValue.NO_ERR);
 		}
 
