@@ -21,10 +21,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.EX310:
                     // Option order is the order the list shows, so index positions are not shared
                     // between the two branches.
-                    propOptions = new int[2] { (int)SETUP_AUDIO_OFF, (int)SETUP_AUDIO_ADV_MAX };
+                    propOptions = new int[2] { SETUP_AUDIO_OFF, SETUP_AUDIO_ADV_MAX };
                     break;
                 default:
-                    propOptions = new int[3] { (int)SETUP_AUDIO_OFF, (int)SETUP_AUDIO_AMP_1, (int)SETUP_AUDIO_ADV_MAX };
+                    propOptions = new int[3] { SETUP_AUDIO_OFF, SETUP_AUDIO_AMP_1, SETUP_AUDIO_ADV_MAX };
                     break;
             }
             // Always returns 0; callers get no failure signal for an unlisted model, which falls
@@ -39,24 +39,24 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
         protected virtual int GetNWNwBaseIpAdr4DhcpModeNue(ref int[] propOptions)
         {
-            propOptions = new int[2] { (int)SETUP_DHCPMODE_DISABLE, (int)SETUP_DHCPMODE_ENABLE};
+            propOptions = new int[2] { SETUP_DHCPMODE_DISABLE, SETUP_DHCPMODE_ENABLE};
             return 0;
         }
         protected virtual int GetOptNWNwDNSModeNue(ref int[] propOptions)
         {
-            propOptions = new int[3] { (int)SETUP_DNSMODE_DISABLE, (int)SETUP_DNSMODE_ENABLE_STATIC, (int)SETUP_DNSMODE_ENABLE_DHCP };
+            propOptions = new int[3] { SETUP_DNSMODE_DISABLE, SETUP_DNSMODE_ENABLE_STATIC, SETUP_DNSMODE_ENABLE_DHCP };
             return 0;
         }
         protected virtual int GetOptNWNwDdnsModeNue(ref int[] propOptions)
         {
-            propOptions = new int[2] { (int)SETUP_NWDDNS_DISABLE, (int)SETUP_NWDDNS_ENABLE_DHCP };
+            propOptions = new int[2] { SETUP_NWDDNS_DISABLE, SETUP_NWDDNS_ENABLE_DHCP };
             return 0;
         }
         protected virtual int GetOptNwCamSetSnmpVersionNue(ref int[] propOptions)
         {
             // Version 3 is listed first and the combined v3/v2c/v1 entry last; index positions
             // depend on this order.
-            propOptions = new int[4] { (int)SETUP_SNMPVER_V3, (int)SETUP_SNMPVER_V1, (int)SETUP_SNMPVER_V2C, (int)SETUP_SNMPVER_V3_V2C_V1};
+            propOptions = new int[4] { SETUP_SNMPVER_V3, SETUP_SNMPVER_V1, SETUP_SNMPVER_V2C, SETUP_SNMPVER_V3_V2C_V1};
             return 0;
         }
         protected virtual int GetOptRESAPreTimetNue(ref int[] propOptions)
@@ -69,10 +69,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.EU201:
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.EU301:
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.EX310:
-                    propOptions = new int[3] { (int)SETUP_RESAPRETIME_NONE, (int)SETUP_RESAPRETIME_5SEC, (int)SETUP_RESAPRETIME_10SEC };
+                    propOptions = new int[3] { SETUP_RESAPRETIME_NONE, SETUP_RESAPRETIME_5SEC, SETUP_RESAPRETIME_10SEC };
                     break;
                 default:
-                    propOptions = new int[4] { (int)SETUP_RESAPRETIME_NONE, (int)SETUP_RESAPRETIME_5SEC, (int)SETUP_RESAPRETIME_10SEC, (int)SETUP_RESAPRETIME_INF };
+                    propOptions = new int[4] { SETUP_RESAPRETIME_NONE, SETUP_RESAPRETIME_5SEC, SETUP_RESAPRETIME_10SEC, SETUP_RESAPRETIME_INF };
                     break;
             }
             return 0;
@@ -85,15 +85,15 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.NX410:
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.NX510:
-                    propOptions = new int[5] { (int)SETUP_ALARM_NONE,
-                                               (int)SETUP_ALARM_1,
-                                               (int)SETUP_ALARM_2,
-                                               (int)SETUP_ALARM_3,
-                                               (int)SETUP_ALARM_4};
+                    propOptions = new int[5] { SETUP_ALARM_NONE,
+                                               SETUP_ALARM_1,
+                                               SETUP_ALARM_2,
+                                               SETUP_ALARM_3,
+                                               SETUP_ALARM_4};
                     break;
                 default:
-                    propOptions = new int[2] { (int)SETUP_ALARM_NONE,
-                                               (int)SETUP_ALARM_1};
+                    propOptions = new int[2] { SETUP_ALARM_NONE,
+                                               SETUP_ALARM_1};
                     break;
             }
             return 0;
@@ -106,15 +106,15 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.NX410:
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.NX510:
-                    propOptions = new int[5] { (int)SETUP_ALARM_NONE,
-                                               (int)SETUP_ALARM_1,
-                                               (int)SETUP_ALARM_2,
-                                               (int)SETUP_ALARM_3,
-                                               (int)SETUP_ALARM_4};
+                    propOptions = new int[5] { SETUP_ALARM_NONE,
+                                               SETUP_ALARM_1,
+                                               SETUP_ALARM_2,
+                                               SETUP_ALARM_3,
+                                               SETUP_ALARM_4};
                     break;
                 default:
-                    propOptions = new int[2] { (int)SETUP_ALARM_NONE,
-                                               (int)SETUP_ALARM_1};
+                    propOptions = new int[2] { SETUP_ALARM_NONE,
+                                               SETUP_ALARM_1};
                     break;
             }
             return 0;
@@ -126,22 +126,22 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.NX410:
                 case (int)RecPropertiesCommonNu001.RecModelIdNu.NX510:
-                    propOptions = new int[5] { (int)SETUP_ALARM_NONE,
-                                               (int)SETUP_ALARM_1,
-                                               (int)SETUP_ALARM_2,
-                                               (int)SETUP_ALARM_3,
-                                               (int)SETUP_ALARM_4};
+                    propOptions = new int[5] { SETUP_ALARM_NONE,
+                                               SETUP_ALARM_1,
+                                               SETUP_ALARM_2,
+                                               SETUP_ALARM_3,
+                                               SETUP_ALARM_4};
                     break;
                 default:
-                    propOptions = new int[2] { (int)SETUP_ALARM_NONE,
-                                               (int)SETUP_ALARM_1};
+                    propOptions = new int[2] { SETUP_ALARM_NONE,
+                                               SETUP_ALARM_1};
                     break;
             }
             return 0;
         }
         protected virtual int GetOptRECEvtEvntCommEmgRecordingNue(ref int[] propOptions)
         {
-            propOptions = new int[2] { (int)SETUP_EMERGENCY_RECORDING_OFF, (int)SETUP_EMERGENCY_RECORDING_ADVANCE_MAX };
+            propOptions = new int[2] { SETUP_EMERGENCY_RECORDING_OFF, SETUP_EMERGENCY_RECORDING_ADVANCE_MAX };
             return 0;
         }
         protected virtual int GetOptDISPCommonAudioHoldNue(ref int[] propOptions)
@@ -266,20 +266,20 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 string path = null;
                 // The stored path for the same condition is read so URL and path together fit
                 // SrvAddress: a 200-character URL allows at most a 55-character path.
-                GetValue( (int)SETUP_HTTPALMDST_PATH, condition, ref path );
+                GetValue( SETUP_HTTPALMDST_PATH, condition, ref path );
                 // A path never set counts as empty.
                 if ( ( value.Length + (path ?? "").Length ) <= (int)MaxLen.SrvAddress )
                 {
-                    ret = (int)STATUS_NO_ERROR;
+                    ret = STATUS_NO_ERROR;
                 }
                 else
                 {
-                    ret = (int)STATUS_PARA_ERROR_4;
+                    ret = STATUS_PARA_ERROR_4;
                 }
             }
             else
             {
-                ret = (int)STATUS_PARA_ERROR_4;
+                ret = STATUS_PARA_ERROR_4;
             }
             return ret;
         }
@@ -295,21 +295,21 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             if ( 0 == value.IndexOf( "/" ) )
             {
                 string url = null;
-                GetValue( (int)SETUP_HTTPALMDST_URL, condition, ref url );
+                GetValue( SETUP_HTTPALMDST_URL, condition, ref url );
                 // Mirrors the URL check: the combined length limit is enforced from whichever of
                 // the two fields is being edited; a URL never set counts as empty.
                 if ( ( value.Length + (url ?? "").Length ) <= (int)MaxLen.SrvAddress )
                 {
-                    ret = (int)STATUS_NO_ERROR;
+                    ret = STATUS_NO_ERROR;
                 }
                 else
                 {
-                    ret = (int)STATUS_PARA_ERROR_4;
+                    ret = STATUS_PARA_ERROR_4;
                 }
             }
             else
             {
-                ret = (int)STATUS_PARA_ERROR_4;
+                ret = STATUS_PARA_ERROR_4;
             }
             return ret;
         }
@@ -319,7 +319,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             funcstat = ChkStrings(RecPropertiesCommon.SETUP_CAM_CAMADR, value);
             // A match to a camera IP format is reported by ChkStrings as a status, so it is mapped
             // to success here; other statuses pass through.
-            ret = ((int)STATUS_NW_MATCH_IP_CAM == funcstat) ? (int)STATUS_NO_ERROR : funcstat;
+            ret = (STATUS_NW_MATCH_IP_CAM == funcstat) ? STATUS_NO_ERROR : funcstat;
             return ret;
         }
         public enum MaxLen

@@ -497,35 +497,35 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int GetValHttpAlmDstAlarmNue(int index, ref int value)
         {
             // Widens the stored byte back to int, so the result is always between 0 and 255.
-            value = (int)m_HttpAlmDstInfo[index].HttpAlmAlarm;
+            value = m_HttpAlmDstInfo[index].HttpAlmAlarm;
             return (0);
         }
 
         /* int             1046 HTTPアラーム通知:カメラエラー */
         protected virtual int GetValHttpAlmDstCamErrNue(int index, ref int value)
         {
-            value = (int)m_HttpAlmDstInfo[index].HttpAlmCamErr;
+            value = m_HttpAlmDstInfo[index].HttpAlmCamErr;
             return (0);
         }
 
         /* int             1047 HTTPアラーム通知:HDDエラー */
         protected virtual int GetValHttpAlmDstHddErrNue(int index, ref int value)
         {
-            value = (int)m_HttpAlmDstInfo[index].HttpAlmHddErr;
+            value = m_HttpAlmDstInfo[index].HttpAlmHddErr;
             return (0);
         }
 
         /* int             1048 HTTPアラーム通知:ネットワークエラー */
         protected virtual int GetValHttpAlmDstNwErrNue(int index, ref int value)
         {
-            value = (int)m_HttpAlmDstInfo[index].HttpAlmNwErr;
+            value = m_HttpAlmDstInfo[index].HttpAlmNwErr;
             return (0);
         }
 
         /* int             1049 HTTPアラーム通知:緊急録画記録 */
         protected virtual int GetValHttpAlmDstEmgRecNue(int index, ref int value)
         {
-            value = (int)m_HttpAlmDstInfo[index].HttpAlmEmgRec;
+            value = m_HttpAlmDstInfo[index].HttpAlmEmgRec;
             return (0);
         }
 
@@ -568,7 +568,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected int GetValExtraAlarmMsgIdNue(int index, ref int value)
         {
             // The ushort widens to int, giving a value between 0 and 65535.
-            value = (int)m_wExtraAlarmMsgIdNue[index];
+            value = m_wExtraAlarmMsgIdNue[index];
             return (0);
         }
 

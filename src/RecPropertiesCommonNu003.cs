@@ -30,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetStringTable()
         {
             base.CreateGetStringTable();
-            m_tblStrings.Add((int)SETUP_USR_LEVEL_SNAPSHOT, m_tblStrOnOff);
+            m_tblStrings.Add(SETUP_USR_LEVEL_SNAPSHOT, m_tblStrOnOff);
         }
         //==========================================
         // Set Value
@@ -39,8 +39,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             base.CreateSetValueTable();
             // Add throws if a base class already registered either key.
-            m_fSetValue.Add((int)SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.SetValBool_Idx(SetValUSRLevelSnapShotNue));
-            m_fSetValue.Add((int)SETUP_USR_COPY_PASSWORD, new RecProperties.SetValString(SetValUSRCopyPasswordNue));
+            m_fSetValue.Add(SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.SetValBool_Idx(SetValUSRLevelSnapShotNue));
+            m_fSetValue.Add(SETUP_USR_COPY_PASSWORD, new RecProperties.SetValString(SetValUSRCopyPasswordNue));
         }
         //==========================================
         // Get Value
@@ -48,8 +48,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetValueTable()
         {
             base.CreateGetValueTable();
-            m_fGetValue.Add((int)SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.GetValBool_Idx(GetValUSRLevelSnapShotNue));
-            m_fGetValue.Add((int)SETUP_USR_COPY_PASSWORD, new RecProperties.GetValString(GetValUSRCopyPasswordNue));
+            m_fGetValue.Add(SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.GetValBool_Idx(GetValUSRLevelSnapShotNue));
+            m_fGetValue.Add(SETUP_USR_COPY_PASSWORD, new RecProperties.GetValString(GetValUSRCopyPasswordNue));
         }
         //==========================================
         // [Class Methods]
@@ -57,7 +57,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetOptionTable()
         {
             base.CreateGetOptionTable();
-            m_fGetOption.Add((int)SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.GetOptNone(GetOptUSRLevelSnapShotNue));
+            m_fGetOption.Add(SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.GetOptNone(GetOptUSRLevelSnapShotNue));
         }
         //==========================================
         // [Class Methods]
@@ -68,8 +68,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             base.CreateCheckValueTable();
             // Both entries use the shared ChkValCommons check; copy password length rules come
             // from its text property.
-            m_fChkValue.Add((int)SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.ChkValBoolEx(ChkValCommons));
-            m_fChkValue.Add((int)SETUP_USR_COPY_PASSWORD, new RecProperties.ChkValStringEx(ChkValCommons));
+            m_fChkValue.Add(SETUP_USR_LEVEL_SNAPSHOT, new RecProperties.ChkValBoolEx(ChkValCommons));
+            m_fChkValue.Add(SETUP_USR_COPY_PASSWORD, new RecProperties.ChkValStringEx(ChkValCommons));
         }
         //==========================================
         // [Class Methods]
@@ -77,7 +77,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetTextPropTable()
         {
             base.CreateGetTextPropTable();
-            m_fGetTxtProp.Add((int)SETUP_USR_COPY_PASSWORD, new RecProperties.GetTextProp(GetTxtPropUSRCopyPasswordNue));
+            m_fGetTxtProp.Add(SETUP_USR_COPY_PASSWORD, new RecProperties.GetTextProp(GetTxtPropUSRCopyPasswordNue));
         }
         //==========================================
         // Set Value
@@ -102,13 +102,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // Any stored value other than 1, including the initial 0, reads back as off.
             bool isOn = (1 == m_bSnapShotLevel[index]);
             value = isOn;
-            return (int)STATUS_NO_ERROR;
+            return STATUS_NO_ERROR;
         }
         protected virtual int GetValUSRCopyPasswordNue(ref string value)
         {
             // Returns null until a copy password has been set.
             value = m_strCopyPassword;
-            return (int)STATUS_NO_ERROR;
+            return STATUS_NO_ERROR;
         }
         //==========================================
         // Get Option
@@ -116,7 +116,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int GetOptUSRLevelSnapShotNue(ref int[] propOptions)
         {
             propOptions = m_optOnOff;
-            return (int)STATUS_NO_ERROR;
+            return STATUS_NO_ERROR;
         }
         protected virtual int GetTxtPropUSRCopyPasswordNue(ref NetCommon.TextProperty properties)
         {

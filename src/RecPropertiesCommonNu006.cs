@@ -274,19 +274,19 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		protected int SetValMLTAI2PasswordNue(string value)
 		{
-			m_strPassword				= (string)value;
+			m_strPassword				= value;
 			return ((int)CodeValue.NO_ERR);
 		}
 
 		protected int GetValNWCAMOnvifNotDetectNue(ref int value)
 		{
-			value					= (int)m_bOnvifNotDetect;
+			value					= m_bOnvifNotDetect;
 			return ((int)CodeValue.NO_ERR);
 		}
 
 		protected int GetValCAMONVMethodNue(int index, ref int value)
 		{
-			value					= (int)m_bMethod[index];
+			value					= m_bMethod[index];
 			return ((int)CodeValue.NO_ERR);
 		}
 
@@ -295,33 +295,31 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		protected int GetValMAINT2HDDAutoDelOnOffNue(ref bool value)
 		{
-			bool bRet				= (0 != m_wHDDAutoDel);
-
-			value                   = (bool)bRet;
+			value                   = (0 != m_wHDDAutoDel);
 			return ((int)CodeValue.NO_ERR);
 		}
 
 		protected int GetValMAINT2HDDAutoDelNue(ref int value)
 		{
-			value       = (int)m_wHDDAutoDel;
+			value       = m_wHDDAutoDel;
 			return ((int)CodeValue.NO_ERR);
 		}
 
 		protected int GetValSECADVSetupAutoExitNue(ref int value)
 		{
-			value					= (int)m_bSetupAutoExit;
+			value					= m_bSetupAutoExit;
 			return ((int)CodeValue.NO_ERR);
 		}
 
 		protected int GetValSECADVWebBrowserViewNue(ref int value)
 		{
-			value					= (int)m_bWebBrowserView;
+			value					= m_bWebBrowserView;
 			return ((int)CodeValue.NO_ERR);
 		}
 
 		protected int GetValMLTAI2PasswordNue(ref string value)
 		{
-			value					= (string)m_strPassword;
+			value					= m_strPassword;
 			return ((int)CodeValue.NO_ERR);
 		}
 

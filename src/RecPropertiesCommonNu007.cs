@@ -80,7 +80,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected int GetValAICNTModeNue(ref int value)
 		{
-			value							= (int)m_bMode;
+			value							= m_bMode;
 			return ((int)CodeValue.NO_ERR);
 		}
 

@@ -230,7 +230,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected int GetValMAINTSetupErrDetectNue(ref int value)
 		{
-			value								= (int)m_bSetupErrDetect;
+			value								= m_bSetupErrDetect;
 			return ((int)CodeValue.NO_ERR);
 		}
 

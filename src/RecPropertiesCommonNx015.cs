@@ -124,7 +124,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		protected int GetValCAMONVMethodNue(int index, ref int value)
 		{
-			value					= (int)m_bMethod[index];
+			value					= m_bMethod[index];
 			return ((int)CodeValue.NO_ERR);
 		}
 
@@ -133,15 +133,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		/// </summary>
 		protected int GetValMAINT2HDDAutoDelOnOffNue(ref bool value)
 		{
-			bool bRet					= (0 != m_wHDDAutoDel);
-
-			value                   = (bool)bRet;
+			value                   = (0 != m_wHDDAutoDel);
 			return ((int)CodeValue.NO_ERR);
 		}
 
 		protected int GetValMAINT2HDDAutoDelNue(ref int value)
 		{
-			value       = (int)m_wHDDAutoDel;
+			value       = m_wHDDAutoDel;
 			return ((int)CodeValue.NO_ERR);
 		}
 
