@@ -639,11 +639,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case 7:
                     {
                         // Order matters: the array order is the order the options are offered in.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                     (int)RecType.LANGUAGE.Jp,
                     (int)RecType.LANGUAGE.En
                 };
-                        propOptions = wkOption;
                     }
                     break;
 
@@ -651,7 +650,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     {
                         // The default branch catches every model number not listed above, so a new
                         // model gets all twelve languages unless it is added to the short case.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                     (int)RecType.LANGUAGE.Jp,
                     (int)RecType.LANGUAGE.En,
                     (int)RecType.LANGUAGE.De,
@@ -665,7 +664,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     (int)RecType.LANGUAGE.EuropeRomanian,
                     (int)RecType.LANGUAGE.EuropeCroatian
                 };
-                        propOptions = wkOption;
                     }
                     break;
             }
@@ -680,7 +678,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // Offers "none" plus 1 to 23, giving 24 entries. This matches the 0–23 range in the
             // item comment and is the same for every model.
-            int[] wkOption ={
+            propOptions = new int[] {
                         (int)RecType.EncMainteHddAuto.SET_DISKAUTO_NONE,
                         (int)RecType.EncMainteHddAuto.SET_DISKAUTO_1,
                         (int)RecType.EncMainteHddAuto.SET_DISKAUTO_2,
@@ -708,7 +706,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                         };
             // A new array is built on every call, so callers may modify it without affecting other
             // items.
-            propOptions = wkOption;
 
             return (0);
         }
@@ -726,24 +723,22 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case 12:
                 case 11:
                     {
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                     (int)RecType.TERM_FREE_ASN.ARBITRARY_TERM_ORDER,
                                     (int)RecType.TERM_FREE_ASN.LINKED_TERM_ORDER,
                                 };
-                        propOptions = wkOption;
                     }
                     break;
 
                 default:
                     {
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                     (int)RecType.TERM_FREE_ASN.ARBITRARY_TERM_ORDER,
                                     (int)RecType.TERM_FREE_ASN.LINKED_TERM_ORDER,
                                     (int)RecType.TERM_FREE_ASN.LINKED_TERM_ORDER_UP,
                                     (int)RecType.TERM_FREE_ASN.LINKED_TERM_ORDER_DOWN,
                                     (int)RecType.TERM_FREE_ASN.LINKED_TERM_ORDER_LEFT,
                                 };
-                        propOptions = wkOption;
                     }
                     break;
             }
@@ -757,11 +752,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // Theme colour options do not depend on the model. There are always exactly two:
             // yellow and blue menu bar.
-            int[] wkOption ={
+            propOptions = new int[] {
                         (int)RecType.THEME_COLOR.MENU_BAR_YELLOW,
                         (int)RecType.THEME_COLOR.MENU_BAR_BLUE
                         };
-            propOptions = wkOption;
 
             return (0);
         }
@@ -778,10 +772,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 // Model 1 offers only the host monitor mode.
                 case 1:
                     {
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_MONI, // ﾎｽﾄﾓﾆﾀ
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
@@ -793,13 +786,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     {
                         // Models 8 to 12 offer all four modes, including the cabinet-plus-live
                         // mode 7.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_MONI, // ﾎｽﾄﾓﾆﾀ
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_LIVE, // ﾎｽﾄﾓﾆﾀ+ﾗｲﾌﾞ
                                         (int)RecType.DispMainMonitorSeqMode.MODE_LIVE,      // ﾗｲﾌﾞ
                                         (int)RecType.DispMainMonitorSeqMode.MODE_CAM_SELECT_LIVE,   // ｷｬﾋﾞﾈｯﾄ + ﾗｲﾌﾞ
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
@@ -807,12 +799,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case 4:
                     {
                         // Models 3 and 4 offer three modes, without the cabinet-plus-live mode.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_MONI, // ﾎｽﾄﾓﾆﾀ
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_LIVE, // ﾎｽﾄﾓﾆﾀ+ﾗｲﾌﾞ
                                         (int)RecType.DispMainMonitorSeqMode.MODE_LIVE,      // ﾗｲﾌﾞ
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
@@ -822,11 +813,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case 7:
                     {
                         // Models 2, 5, 6 and 7 offer only the two host monitor modes.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_MONI, // ﾎｽﾄﾓﾆﾀ
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_LIVE, // ﾎｽﾄﾓﾆﾀ+ﾗｲﾌﾞ
                                     };
-                        propOptions = wkOption;
                     }
                     break;
             }
@@ -848,38 +838,35 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     {
                         // Every model's list starts with TYPE_1_1, so the first option is the same
                         // across all models.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
                                         (int)RecType.OPT_LIVE_MONI.TYPE_5_7,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_2,
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
                 case 2:
                     {
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
                                         (int)RecType.OPT_LIVE_MONI.TYPE_2_2,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_5_7,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_4_HV,
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
                 case 3:
                 case 4:
                     {
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
                                         (int)RecType.OPT_LIVE_MONI.TYPE_2_2,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_4_5,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_5_7,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_5_3,
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
@@ -890,7 +877,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     {
                         // Models 8 to 11 offer seven layouts. Model 12 below has the same list
                         // minus TYPE_6_6.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
                                         (int)RecType.OPT_LIVE_MONI.TYPE_2_2,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_4_5,
@@ -899,13 +886,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                                         (int)RecType.OPT_LIVE_MONI.TYPE_4_4,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_6_6,
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
                 case 12:
                     {
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
                                         (int)RecType.OPT_LIVE_MONI.TYPE_2_2,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_4_5,
@@ -913,7 +899,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                                         (int)RecType.OPT_LIVE_MONI.TYPE_5_7,
                                         (int)RecType.OPT_LIVE_MONI.TYPE_4_4,
                                     };
-                        propOptions = wkOption;
                     }
                     break;
 
@@ -922,10 +907,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 case 7:
                     {
                         // Models 5 to 7 offer only the single-camera layout.
-                        int[] wkOption ={
+                        propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
                                     };
-                        propOptions = wkOption;
                     }
                     break;
             }
@@ -1416,11 +1400,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // The authentication options are the same for every model: POLICY_10 first, then
             // POLICY_20.
-            int[] wkOption ={
+            propOptions = new int[] {
                         (int)RecType.SETUP_CAM_AUTH_MODE.POLICY_10, // 簡易認証[Policy1.0]
                         (int)RecType.SETUP_CAM_AUTH_MODE.POLICY_20, // 強化認証[Policy2.0]
                     };
-            propOptions = wkOption;
 
             return (0);
         }

@@ -84,9 +84,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         //==========================================
         protected virtual int SetValUSRLevelSnapShotNue(int index, [MarshalAs(UnmanagedType.U1)] bool value)
         {
-            bool on = true;
             // Stored as 1 for true and 0 for false; the getter treats only 1 as on.
-            m_bSnapShotLevel[index] = (byte)((value == on) ? 1 : 0);
+            m_bSnapShotLevel[index] = (byte)(value ? 1 : 0);
             return 0;
         }
         protected virtual int SetValUSRCopyPasswordNue(string value)
@@ -100,8 +99,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int GetValUSRLevelSnapShotNue(int index, ref bool value)
         {
             // Any stored value other than 1, including the initial 0, reads back as off.
-            bool isOn = (1 == m_bSnapShotLevel[index]);
-            value = isOn;
+            value = (1 == m_bSnapShotLevel[index]);
             return STATUS_NO_ERROR;
         }
         protected virtual int GetValUSRCopyPasswordNue(ref string value)

@@ -25,10 +25,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // string s1   抜き出したいTitle名
             int iPos;           // Equalの開始位置
             int iPosEnd;        // \nの位置
-            int one=1;
-            int buf;
-
-            string s2;          //Equalの値を返す
 
             if (ss == null || s1 == null)
             {
@@ -63,20 +59,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
             // A CR just before the LF is dropped, so Mode=ON followed by CR LF with s1 Mode= gives
             // ON.
-            if (ss[iPosEnd - one] == '\r')
+            if (ss[iPosEnd - 1] == '\r')
             {
-                buf = iPosEnd - one;
-            }
-            else
-            {
-                buf = iPosEnd;
+                iPosEnd = iPosEnd - 1;
             }
 
-            iPosEnd = buf;
-
-            s2 = ss.Substring(iPos, iPosEnd - iPos);  //集合データ部から切り出す
-
-            return s2;
+            return ss.Substring(iPos, iPosEnd - iPos);  //集合データ部から切り出す
         }
 
         /// <summary>
@@ -91,10 +79,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // string s1   抜き出したいTitle名
             int iPos;           // Equalの開始位置
             int iPosEnd;        // \nの位置
-            int one = 1;
-            int buf;
-
-            string s2;          //Equalの値を返す
 
             if (ss == null || s1 == null)
             {
@@ -119,20 +103,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 return null;
             }
 
-            if (ss[iPosEnd - one] == '\r')
+            if (ss[iPosEnd - 1] == '\r')
             {
-                buf = iPosEnd - one;
-            }
-            else
-            {
-                buf = iPosEnd;
+                iPosEnd = iPosEnd - 1;
             }
 
-            iPosEnd = buf;
-
-            s2 = ss.Substring(iPos, iPosEnd - iPos);  //集合データ部から切り出す
-
-            return s2;
+            return ss.Substring(iPos, iPosEnd - iPos);  //集合データ部から切り出す
         }
 
         /// <summary>
@@ -180,7 +156,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
             string nametag = null;
             string[] words;
-            bool isFirst = false;
+            bool isQuoted = false;
 
             if (ss == null || s1 == null)
             {
@@ -199,12 +175,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 // concatenated; text between one pair and the next is skipped.
                 foreach (System.Text.RegularExpressions.Match match in r.Matches(ss))
                 {
-                    isFirst = true;
+                    isQuoted = true;
                     nametag += match.Groups[1].Value;
                 }
                 // With no quote pair, falls back to the text between the first and second equals
                 // sign, trimmed and with semicolons removed: port=8080; gives 8080.
-                if (!isFirst && (string.IsNullOrEmpty(nametag) && (words.Length > 1)))
+                if (!isQuoted && (string.IsNullOrEmpty(nametag) && (words.Length > 1)))
                 {
                     nametag = words[1].Trim().Replace(";", "");
                 }
