@@ -15,10 +15,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // model.
             switch ( RecModelNu )
             {
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EU101:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EU201:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EU301:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EX310:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301:
+                case (int)RecModelIdNu.EX310:
                     // Option order is the order the list shows, so index positions are not shared
                     // between the two branches.
                     propOptions = new int[2] { SETUP_AUDIO_OFF, SETUP_AUDIO_ADV_MAX };
@@ -65,10 +65,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // ending in the unlimited one.
             switch (RecModelNu)
             {
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EU101:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EU201:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EU301:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.EX310:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301:
+                case (int)RecModelIdNu.EX310:
                     propOptions = new int[3] { SETUP_RESAPRETIME_NONE, SETUP_RESAPRETIME_5SEC, SETUP_RESAPRETIME_10SEC };
                     break;
                 default:
@@ -83,8 +83,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // ones, offers none or output 1.
             switch (RecModelNu)
             {
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.NX410:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.NX510:
+                case (int)RecModelIdNu.NX410:
+                case (int)RecModelIdNu.NX510:
                     propOptions = new int[5] { SETUP_ALARM_NONE,
                                                SETUP_ALARM_1,
                                                SETUP_ALARM_2,
@@ -104,8 +104,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // methods in step when a model is added.
             switch (RecModelNu)
             {
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.NX410:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.NX510:
+                case (int)RecModelIdNu.NX410:
+                case (int)RecModelIdNu.NX510:
                     propOptions = new int[5] { SETUP_ALARM_NONE,
                                                SETUP_ALARM_1,
                                                SETUP_ALARM_2,
@@ -124,8 +124,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // Same model split as the terminal and site alarm output lists.
             switch (RecModelNu)
             {
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.NX410:
-                case (int)RecPropertiesCommonNu001.RecModelIdNu.NX510:
+                case (int)RecModelIdNu.NX410:
+                case (int)RecModelIdNu.NX510:
                     propOptions = new int[5] { SETUP_ALARM_NONE,
                                                SETUP_ALARM_1,
                                                SETUP_ALARM_2,

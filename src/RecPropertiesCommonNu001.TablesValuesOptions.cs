@@ -633,10 +633,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // English, and every other number gets the full list.
             switch (RecModelNu)
             {
-                case 11:
-                case 5:
-                case 6:
-                case 7:
+                case (int)RecModelIdNu.EX310:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301:
                     {
                         // Order matters: the array order is the order the options are offered in.
                         propOptions = new int[] {
@@ -719,9 +719,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // get the three directional linked orders, giving five options.
             switch (RecModelNu)
             {
-                case 8:
-                case 12:
-                case 11:
+                case (int)RecModelIdNu.NX310:
+                case (int)RecModelIdNu.NX210:
+                case (int)RecModelIdNu.EX310:
                     {
                         propOptions = new int[] {
                                     (int)RecType.TERM_FREE_ASN.ARBITRARY_TERM_ORDER,
@@ -770,7 +770,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             switch (RecModelNu)
             {
                 // Model 1 offers only the host monitor mode.
-                case 1:
+                case (int)RecModelIdNu.NU101:
                     {
                         propOptions = new int[] {
                                         (int)RecType.DispMainMonitorSeqMode.MODE_HOST_MONI, // ﾎｽﾄﾓﾆﾀ
@@ -778,11 +778,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 8:
-                case 10:
-                case 11:
-                case 12:
-                case 9:
+                case (int)RecModelIdNu.NX310:
+                case (int)RecModelIdNu.NX510:
+                case (int)RecModelIdNu.EX310:
+                case (int)RecModelIdNu.NX210:
+                case (int)RecModelIdNu.NX410:
                     {
                         // Models 8 to 12 offer all four modes, including the cabinet-plus-live
                         // mode 7.
@@ -795,8 +795,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 3:
-                case 4:
+                case (int)RecModelIdNu.NU300:
+                case (int)RecModelIdNu.NU301:
                     {
                         // Models 3 and 4 offer three modes, without the cabinet-plus-live mode.
                         propOptions = new int[] {
@@ -807,10 +807,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 2:
-                case 5:
-                case 6:
-                case 7:
+                case (int)RecModelIdNu.NU201:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301:
                     {
                         // Models 2, 5, 6 and 7 offer only the two host monitor modes.
                         propOptions = new int[] {
@@ -834,7 +834,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // keeps its incoming value.
             switch (RecModelNu)
             {
-                case 1:
+                case (int)RecModelIdNu.NU101:
                     {
                         // Every model's list starts with TYPE_1_1, so the first option is the same
                         // across all models.
@@ -846,7 +846,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 2:
+                case (int)RecModelIdNu.NU201:
                     {
                         propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
@@ -857,8 +857,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 3:
-                case 4:
+                case (int)RecModelIdNu.NU300:
+                case (int)RecModelIdNu.NU301:
                     {
                         propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
@@ -870,10 +870,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 8:
-                case 9:
-                case 10:
-                case 11:
+                case (int)RecModelIdNu.NX310:
+                case (int)RecModelIdNu.NX410:
+                case (int)RecModelIdNu.NX510:
+                case (int)RecModelIdNu.EX310:
                     {
                         // Models 8 to 11 offer seven layouts. Model 12 below has the same list
                         // minus TYPE_6_6.
@@ -889,7 +889,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 12:
+                case (int)RecModelIdNu.NX210:
                     {
                         propOptions = new int[] {
                                         (int)RecType.OPT_LIVE_MONI.TYPE_1_1,    /* 選択1 */
@@ -902,9 +902,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 5:
-                case 6:
-                case 7:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301:
                     {
                         // Models 5 to 7 offer only the single-camera layout.
                         propOptions = new int[] {
@@ -940,7 +940,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                 // There is no default branch. An unlisted model number gets only the camera
                 // numbers.
-                case 1:
+                case (int)RecModelIdNu.NU101:
                     {
                         /* 機能 */
                         cOption.Add(129);   // ﾓｰﾄﾞ - 全機能(ｶﾒﾗ1)
@@ -952,7 +952,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 2:
+                case (int)RecModelIdNu.NU201:
                     {
                         /* 機能 */
                         for (int i = 0; i < 2; i++)
@@ -973,11 +973,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 3:
-                case 4:
-                case 5:
-                case 6:
-                case 7:
+                case (int)RecModelIdNu.NU300:
+                case (int)RecModelIdNu.NU301:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301:
                     {
                         /* 機能 */
                         for (int i = 0; i < 4; i++)
@@ -1004,7 +1004,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                 // Example for model 8 with m_bCamMaxNumber of 8: cameras 1–8, then 129–136,
                 // 161–164, 176–177, then 190, 184, 185, 192, 186, 187, 191 and 188. That is 30
                 // entries in all.
-                case 8:
+                case (int)RecModelIdNu.NX310:
                     {
                         /* 機能 */
                         for (int i = 0; i < 8; i++)
@@ -1031,7 +1031,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 9:
+                case (int)RecModelIdNu.NX410:
                     {
                         /* 機能 */
                         for (int i = 0; i < 16; i++)
@@ -1059,7 +1059,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 10:
+                case (int)RecModelIdNu.NX510:
                     {
                         /* 機能 */
                         for (int i = 0; i < 32; i++)
@@ -1090,7 +1090,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 11:
+                case (int)RecModelIdNu.EX310:
                     {
                         /* 機能 */
                         for (int i = 0; i < 32; i++)
@@ -1119,7 +1119,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     break;
 
                 // Model 12 has the same code blocks as model 8 but leaves out 188.
-                case 12:
+                case (int)RecModelIdNu.NX210:
                     {
                         /* 機能 */
                         for (int i = 0; i < 8; i++)
@@ -1172,7 +1172,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             {
                 // There is no default branch. An unlisted model number gets only the camera
                 // numbers.
-                case 1:
+                case (int)RecModelIdNu.NU101:
                     {
                         /* 機能 */
                         cOption.Add(129);   // ﾓｰﾄﾞ - 全機能(ｶﾒﾗ1)
@@ -1182,7 +1182,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 2:
+                case (int)RecModelIdNu.NU201:
                     {
                         /* 機能 */
                         for (int i = 0; i < 2; i++)
@@ -1200,11 +1200,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 3:
-                case 4:
-                case 5:
-                case 6:
-                case 7:
+                case (int)RecModelIdNu.NU300:
+                case (int)RecModelIdNu.NU301:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301:
                     {
                         /* 機能 */
                         for (int i = 0; i < 4; i++)
@@ -1227,7 +1227,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     break;
                 // Example for model 8 with 8 cameras: the same 30 entries as the administrator
                 // list for model 8.
-                case 8:
+                case (int)RecModelIdNu.NX310:
                     {
                         /* 機能 */
                         for (int i = 0; i < 8; i++)
@@ -1254,7 +1254,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 9:
+                case (int)RecModelIdNu.NX410:
                     {
                         /* 機能 */
                         for (int i = 0; i < 16; i++)
@@ -1282,7 +1282,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 10:
+                case (int)RecModelIdNu.NX510:
                     {
                         /* 機能 */
                         for (int i = 0; i < 32; i++)
@@ -1310,7 +1310,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 11:
+                case (int)RecModelIdNu.EX310:
                     {
                         /* 機能 */
                         for (int i = 0; i < 32; i++)
@@ -1338,7 +1338,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                     }
                     break;
 
-                case 12:
+                case (int)RecModelIdNu.NX210:
                     {
                         /* 機能 */
                         for (int i = 0; i < 8; i++)

@@ -70,15 +70,15 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // 機種固有情報
             switch (RecModelNu)
             {
-                case 8:
-                case 9:
-                case 10:
-                case 11:
-                case 12:
-                    RecModel = 400;
+                case (int)RecModelIdNu.NX310:
+                case (int)RecModelIdNu.NX410:
+                case (int)RecModelIdNu.NX510:
+                case (int)RecModelIdNu.EX310:
+                case (int)RecModelIdNu.NX210:
+                    RecModel = (int)RecModelId.NX400;
                     break;
                 default:
-                    RecModel = 100;
+                    RecModel = (int)RecModelId.NX100;
                     break;
             }
             // RecModel must be chosen before base.Initialize() runs, since the base setup reads
@@ -91,21 +91,21 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // base value.
             switch (RecModelNu)
             {
-                case 1: m_bCamMaxNumber = 4; break;
-                case 2: m_bCamMaxNumber = 8; break;
-                case 3:
-                case 4:
-                case 5:
-                case 6:
-                case 7: m_bCamMaxNumber = 16; break;
-                case 12: m_bCamMaxNumber = 24; break;
+                case (int)RecModelIdNu.NU101: m_bCamMaxNumber = 4; break;
+                case (int)RecModelIdNu.NU201: m_bCamMaxNumber = 8; break;
+                case (int)RecModelIdNu.NU300:
+                case (int)RecModelIdNu.NU301:
+                case (int)RecModelIdNu.EU101:
+                case (int)RecModelIdNu.EU201:
+                case (int)RecModelIdNu.EU301: m_bCamMaxNumber = 16; break;
+                case (int)RecModelIdNu.NX210: m_bCamMaxNumber = 24; break;
                 // -319- ->
-                case 8: m_bCamMaxNumber = 32; break;
-                case 9: m_bCamMaxNumber = 64; break;
+                case (int)RecModelIdNu.NX310: m_bCamMaxNumber = 32; break;
+                case (int)RecModelIdNu.NX410: m_bCamMaxNumber = 64; break;
                 // Models 10 and 11 both allow 128 cameras; only the model group and other settings
                 // tell them apart.
-                case 10:m_bCamMaxNumber = 128; break;
-                case 11:m_bCamMaxNumber = 128; break;
+                case (int)RecModelIdNu.NX510:m_bCamMaxNumber = 128; break;
+                case (int)RecModelIdNu.EX310:m_bCamMaxNumber = 128; break;
                 // -319- <-
             }
 

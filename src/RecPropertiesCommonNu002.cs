@@ -62,7 +62,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
             // For model 400 the indexer replaces base user-account handlers with the UserExt ones;
             // it overwrites rather than adds, so the keys must already exist.
-            if (RecModel == 400)
+            if (RecModel == (int)RecModelId.NX400)
             {
                 m_fSetValue[SETUP_USR_ADD_USER_USERNAME]   = new RecProperties.SetValString_Idx(SetValUSRAddUserUserNameUserExt);
                 m_fSetValue[SETUP_USR_ADD_USER_PASSWORD]   = new RecProperties.SetValString_Idx(SetValUSRAddUserPasswordUserExt);
@@ -92,7 +92,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
             // Must match the set-table override for model 400, or reads and writes of user
             // accounts go through different handlers.
-            if (RecModel == 400)
+            if (RecModel == (int)RecModelId.NX400)
             {
                 m_fGetValue[SETUP_USR_ADD_USER_USERNAME]   = new RecProperties.GetValString_Idx(GetValUSRAddUserUserNameUserExt);
                 m_fGetValue[SETUP_USR_ADD_USER_PASSWORD]   = new RecProperties.GetValString_Idx(GetValUSRAddUserPasswordUserExt);

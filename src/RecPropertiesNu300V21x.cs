@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     {
         public RecPropertiesNu300V21x()
         {
-            RecModelNu = 3;		// Model(Not Used)
+            RecModelNu = (int)RecModelIdNu.NU300;		// Model(Not Used)
             Initialize();
         }
     }

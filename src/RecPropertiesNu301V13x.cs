@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     {
         public RecPropertiesNu301V13x()
         {
-            RecModelNu = 4;		// Model(Not Used)
+            RecModelNu = (int)RecModelIdNu.NU301;		// Model(Not Used)
             Initialize();
         }
     }

@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     {
         public RecPropertiesNx210V21x()
         {
-            RecModelNu = 12;
+            RecModelNu = (int)RecModelIdNu.NX210;
             Initialize();
         }
     }

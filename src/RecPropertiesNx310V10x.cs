@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     {
         public RecPropertiesNx310V10x()
         {
-            RecModelNu = 8;
+            RecModelNu = (int)RecModelIdNu.NX310;
             Initialize();
         }
     }

@@ -6,7 +6,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     {
         public RecPropertiesNx310V13x()
         {
-            RecModelNu = 8;
+            RecModelNu = (int)RecModelIdNu.NX310;
             Initialize();
         }
     }

@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             base()
         {
             // This family sets RecModelNu, not RecModel, before Initialize so it already holds 9.
-            this.RecModelNu = 9;
+            this.RecModelNu = (int)RecModelIdNu.NX410;
             this.Initialize();      // common.cppから呼ばれないメソッドは呼び出してもらう
         }
 
