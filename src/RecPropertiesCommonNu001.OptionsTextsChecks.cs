@@ -173,24 +173,24 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // The allowed symbol set includes the double quote and ampersand but not the space;
             // the path rule differs only by also allowing a space.
-            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.SrvAddress, false, true, true, 3, "!\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~");
+            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.SrvAddress, false, true, true, (int)StrMode.SYMBOL, "!\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~");
             return(0);
         }
         protected virtual int GetTxtPropHttpAlmDstPathNue(ref NetCommon.TextProperty properties)
         {
-            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.SrvAddress, false, true, true, 3, " !\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~");
+            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.SrvAddress, false, true, true, (int)StrMode.SYMBOL, " !\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~");
             return(0);
         }
         protected virtual int GetTxtPropHttpAlmDstUserNameNue(ref NetCommon.TextProperty properties)
         {
             // The user name and password symbol sets leave out the double quote and ampersand that
             // the URL set allows.
-            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.UserNameLong, false, true, true, 3, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
+            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.UserNameLong, false, true, true, (int)StrMode.SYMBOL, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
             return(0);
         }
         protected virtual int GetTxtPropHttpAlmDstPasswordNue(ref NetCommon.TextProperty properties)
         {
-            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.PasswordLong, true, false, true, 3, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
+            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.PasswordLong, true, false, true, (int)StrMode.SYMBOL, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
             return(0);
         }
         protected virtual int GetTxtPropExtraAlarmNameNue(ref NetCommon.TextProperty properties)
@@ -202,38 +202,38 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // This overload takes numeric bounds: length 0 to 3 characters and a value from 0 to
             // 255, matching the three-digit limit.
-            properties = new NetCommon.TextProperty((int)MinLen.ExtralmMesID, (int)MaxLen.ExtralmMesID, 0, (int)NueMaxValues.ExtralmMesID, false, true, true, 2);
+            properties = new NetCommon.TextProperty((int)MinLen.ExtralmMesID, (int)MaxLen.ExtralmMesID, 0, (int)NueMaxValues.ExtralmMesID, false, true, true, (int)StrMode.NUM);
             return 0;
         }
         protected virtual int GetTxtPropCamNetAddressNue(ref NetCommon.TextProperty properties)
         {
-            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.CamAddress, false, true, true, 3, "!\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~");
+            properties = new NetCommon.TextProperty(STRING_LENGTH_MIN, (int)MaxLen.CamAddress, false, true, true, (int)StrMode.SYMBOL, "!\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~");
             return 0;
         }
         protected virtual int GetTxtPropUSRAddAdminUserNameNue(ref NetCommon.TextProperty properties)
         {
             // Admin and user names share the same 1 to 32 length and the same symbol set, which
             // leaves out the comma, colon, semicolon and backslash.
-            properties = new NetCommon.TextProperty((int)MinLen.AdminName, (int)MaxLen.AdminName, false, false, true, 3, "!#$%'()*+-./<=>?@[]^_`{|}~");
+            properties = new NetCommon.TextProperty((int)MinLen.AdminName, (int)MaxLen.AdminName, false, false, true, (int)StrMode.SYMBOL, "!#$%'()*+-./<=>?@[]^_`{|}~");
             return 0;
         }
         protected virtual int GetTxtPropUSRAddUserUserNameNue(ref NetCommon.TextProperty properties)
         {
-            properties = new NetCommon.TextProperty((int)MinLen.AdminName, (int)MaxLen.AdminName, false, false, true, 3, "!#$%'()*+-./<=>?@[]^_`{|}~");
+            properties = new NetCommon.TextProperty((int)MinLen.AdminName, (int)MaxLen.AdminName, false, false, true, (int)StrMode.SYMBOL, "!#$%'()*+-./<=>?@[]^_`{|}~");
             return 0;
         }
         protected virtual int GetTxtPropNwSnmpExtUserNameNue(ref NetCommon.TextProperty properties)
         {
             // SNMP user names allow the comma but, like admin names, not the colon, semicolon or
             // backslash.
-            properties = new NetCommon.TextProperty((int)MinLen.SnmpUserName, (int)MaxLen.SnmpUserName, false, false, true, 3, "!#$%'()*+,-./<=>?@[]^_`{|}~");
+            properties = new NetCommon.TextProperty((int)MinLen.SnmpUserName, (int)MaxLen.SnmpUserName, false, false, true, (int)StrMode.SYMBOL, "!#$%'()*+,-./<=>?@[]^_`{|}~");
             return 0;
         }
         protected virtual int GetTxtPropNwSnmpExtPasswordNue(ref NetCommon.TextProperty properties)
         {
             // SNMP passwords must be 8 to 20 characters; MinLen and MaxLen entries with the same
             // name set the two ends.
-            properties = new NetCommon.TextProperty((int)MinLen.SnmpPassword, (int)MaxLen.SnmpPassword, true, false, true, 3, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
+            properties = new NetCommon.TextProperty((int)MinLen.SnmpPassword, (int)MaxLen.SnmpPassword, true, false, true, (int)StrMode.SYMBOL, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
             return 0;
         }
         //==========================================

@@ -113,19 +113,18 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // chosen.
             m_strTermAlarmName = new string[128];
             m_strCmdAlarmName = new string[128]; //ターミナル制御アラーム名称
-            m_bTermFreeAssign = new byte[8]; //子機外部端子空き名称割当設定
+            m_bTermFreeAssign = new byte[(int)NueMaxValues.FreeAssign]; //子機外部端子空き名称割当設定
 
-            m_bHttpAlmDstMaxNum = 5;
-            // The array length must match m_bHttpAlmDstMaxNum; change both together.
-            m_HttpAlmDstInfo = new HttpAlmDstInfo[5];
+            m_bHttpAlmDstMaxNum = (byte)NueMaxValues.HttpAlmDst;
+            m_HttpAlmDstInfo = new HttpAlmDstInfo[(int)NueMaxValues.HttpAlmDst];
             // Fills every slot so no destination entry is left null for later readers.
             for (int i = 0; i < m_HttpAlmDstInfo.GetLength(0); i++)
             {
                 m_HttpAlmDstInfo[i] = new HttpAlmDstInfo();
             }
 
-            m_strExtraAlarmNameNue = new string[16];
-            m_wExtraAlarmMsgIdNue = new ushort[16];
+            m_strExtraAlarmNameNue = new string[(int)NueMaxValues.ExtralmNum];
+            m_wExtraAlarmMsgIdNue = new ushort[(int)NueMaxValues.ExtralmNum];
         }
     }
 }

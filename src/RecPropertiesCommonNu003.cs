@@ -120,7 +120,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // Copy passwords are 5 to 8 characters from MinLen and MaxLen below; no symbol is
             // allowed since the symbol set is empty.
-            properties = new NetCommon.TextProperty((int)MinLen.CopyPassword, (int)MaxLen.CopyPassword, true, false, true, 3, "");
+            properties = new NetCommon.TextProperty((int)MinLen.CopyPassword, (int)MaxLen.CopyPassword, true, false, true, (int)StrMode.SYMBOL, "");
             return 0;
         }
         /// <summary>

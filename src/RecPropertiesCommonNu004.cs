@@ -447,7 +447,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             (int)RecPropertiesCommonNu004.MinLen.PortAuthUsername,
             (int)RecPropertiesCommonNu004.MaxLen.PortAuthUsername,
             false, false, true,
-            3, "!#$%'()*+,-./<=>?@[]^_`{|}~");
+            (int)StrMode.SYMBOL, "!#$%'()*+,-./<=>?@[]^_`{|}~");
          return UI_SUCCESS;
       }
 
@@ -464,7 +464,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             (int)RecPropertiesCommonNu004.MinLen.PortAuthPassword,
             (int)RecPropertiesCommonNu004.MaxLen.PortAuthPassword,
             true, false, true,
-            3, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
+            (int)StrMode.SYMBOL, "!#$%'()*+,-./:;<=>?@[\\]^_`{|}~");
          return UI_SUCCESS;
       }
    }

@@ -23,8 +23,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		}
 
 		/// <summary>
-		/// The HDD auto-delete limits here match the literal numbers passed in
-		/// GetTxtPropMAINT2HDDAutoDelNue, so changing one without the other lets the two disagree.
+		/// The HDD auto-delete limits feed GetTxtPropMAINT2HDDAutoDelNue.
 		/// </summary>
 		public enum MaxValues
 		{
@@ -386,12 +385,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 		}
 
 		/// <summary>
-		/// Allows 1 to 3 numeric characters, giving values from 1 to 999, the same as
-		/// MinValues/MaxValues.HDDAutoDel.
+		/// Allows 1 to 3 numeric characters, giving values from 1 to 999, from the HDDAutoDel
+		/// limits of MinLen/MaxLen and MinValues/MaxValues.
 		/// </summary>
 		protected int GetTxtPropMAINT2HDDAutoDelNue(ref TextProperty properties)
 		{
-			properties					= new TextProperty(1, 3, 1, 999, false, true, 
+			properties					= new TextProperty((int)MinLen.HDDAutoDel, (int)MaxLen.HDDAutoDel,
+				(int)MinValues.HDDAutoDel, (int)MaxValues.HDDAutoDel, false, true, 
 				true, (int)StrMode.NUM);
 
 			return ((int)CodeValue.NO_ERR);
