@@ -245,30 +245,30 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
          Hashtable tblDelHour = new Hashtable();
          // Keys 0..23 are hours of the day and match the option array in GetOptMLTAIDel_HourNue
          // one to one.
-         tblDelHour.Add((int)0, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR0));
-         tblDelHour.Add((int)1, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR1));
-         tblDelHour.Add((int)2, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR2));
-         tblDelHour.Add((int)3, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR3));
-         tblDelHour.Add((int)4, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR4));
-         tblDelHour.Add((int)5, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR5));
-         tblDelHour.Add((int)6, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR6));
-         tblDelHour.Add((int)7, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR7));
-         tblDelHour.Add((int)8, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR8));
-         tblDelHour.Add((int)9, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR9));
-         tblDelHour.Add((int)10, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR10));
-         tblDelHour.Add((int)11, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR11));
-         tblDelHour.Add((int)12, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR12));
-         tblDelHour.Add((int)13, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR13));
-         tblDelHour.Add((int)14, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR14));
-         tblDelHour.Add((int)15, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR15));
-         tblDelHour.Add((int)16, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR16));
-         tblDelHour.Add((int)17, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR17));
-         tblDelHour.Add((int)18, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR18));
-         tblDelHour.Add((int)19, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR19));
-         tblDelHour.Add((int)20, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR20));
-         tblDelHour.Add((int)21, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR21));
-         tblDelHour.Add((int)22, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR22));
-         tblDelHour.Add((int)23, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR23));
+         tblDelHour.Add(0, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR0));
+         tblDelHour.Add(1, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR1));
+         tblDelHour.Add(2, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR2));
+         tblDelHour.Add(3, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR3));
+         tblDelHour.Add(4, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR4));
+         tblDelHour.Add(5, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR5));
+         tblDelHour.Add(6, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR6));
+         tblDelHour.Add(7, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR7));
+         tblDelHour.Add(8, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR8));
+         tblDelHour.Add(9, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR9));
+         tblDelHour.Add(10, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR10));
+         tblDelHour.Add(11, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR11));
+         tblDelHour.Add(12, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR12));
+         tblDelHour.Add(13, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR13));
+         tblDelHour.Add(14, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR14));
+         tblDelHour.Add(15, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR15));
+         tblDelHour.Add(16, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR16));
+         tblDelHour.Add(17, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR17));
+         tblDelHour.Add(18, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR18));
+         tblDelHour.Add(19, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR19));
+         tblDelHour.Add(20, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR20));
+         tblDelHour.Add(21, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR21));
+         tblDelHour.Add(22, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR22));
+         tblDelHour.Add(23, m_wordCtrl.GetWord((int)LabelID.SCHEDULEREMOVAL_HOUR23));
          // Every hour has its own label id, so the keys here are the stored hour values
          // themselves.
          m_tblStrings.Add((int)PropId.MLTAIDel_HourNue, tblDelHour);
