@@ -315,12 +315,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
         protected virtual int ChkValNWCamSetCamAdrNue(string value)
         {
-            int ret, funcstat;
-            funcstat = ChkStrings(RecPropertiesCommon.SETUP_CAM_CAMADR, value);
+            int funcstat = ChkStrings(RecPropertiesCommon.SETUP_CAM_CAMADR, value);
             // A match to a camera IP format is reported by ChkStrings as a status, so it is mapped
             // to success here; other statuses pass through.
-            ret = (STATUS_NW_MATCH_IP_CAM == funcstat) ? STATUS_NO_ERROR : funcstat;
-            return ret;
+            return (STATUS_NW_MATCH_IP_CAM == funcstat) ? STATUS_NO_ERROR : funcstat;
         }
         public enum MaxLen
         {
